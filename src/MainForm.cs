@@ -7,6 +7,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using System.Media;
 using HtmlAgilityPack;
+using HtmlDocument = HtmlAgilityPack.HtmlDocument;
 
 namespace SourceStalker
 {
@@ -591,11 +592,11 @@ namespace SourceStalker
             else
             {
                 HelpForm hF = new HelpForm(cL.HelpCode);
-                // TopMost is turned off so the dialog is not hidden behind this window. It is set
-                // back to true afterwards, not to s.OnTop.
+                // TopMost is turned off so the dialog is not hidden behind this window, then the
+                // user's on-top setting is restored.
                 TopMost = false;
                 hF.ShowDialog();
-                TopMost = true;
+                TopMost = s.OnTop;
             }
         }
 

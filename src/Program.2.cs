@@ -13,7 +13,9 @@ namespace SourceStalker
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new MainForm());
+            // The form closes itself in its constructor when HtmlAgilityPack.dll is missing.
+            MainForm form = new MainForm();
+            if (!form.IsDisposed) Application.Run(form);
         }
     }
 
