@@ -350,22 +350,27 @@ namespace SourceStalker
 
         private void PlaySound()
         {
+            if (s.Ding) PlayDing(s.SelectedDing);
+        }
+
+        /// <summary>
+        /// Plays alert sound selectedDing; the settings window's preview plays through here too.
+        /// </summary>
+        internal static void PlayDing(int selectedDing)
+        {
             // Values 1 to 8 pick a sound, and any other value, including 0, plays the default.
-            if (s.Ding)
-            {
-                var player = new System.Media.SoundPlayer();
-                if (s.SelectedDing == 1) player.Stream = Properties.Resources.prompt_m12;
-                else if (s.SelectedDing == 2) player.Stream = Properties.Resources.ding_m20;
-                else if (s.SelectedDing == 3) player.Stream = Properties.Resources.buzz_m15;
-                else if (s.SelectedDing == 4) player.Stream = Properties.Resources.zap_m15;
-                else if (s.SelectedDing == 5) player.Stream = Properties.Resources.record_m15;
-                else if (s.SelectedDing == 6) player.Stream = Properties.Resources.message_m15;
-                else if (s.SelectedDing == 7) player.Stream = Properties.Resources.error_m20;
-                else if (s.SelectedDing == 8) player.Stream = Properties.Resources.tick_m8;
-                else player.Stream = Properties.Resources.prompt_m24;
-                // Play is asynchronous, so the scan does not wait for the sound to finish.
-                player.Play();
-            }
+            var player = new System.Media.SoundPlayer();
+            if (selectedDing == 1) player.Stream = Properties.Resources.prompt_m12;
+            else if (selectedDing == 2) player.Stream = Properties.Resources.ding_m20;
+            else if (selectedDing == 3) player.Stream = Properties.Resources.buzz_m15;
+            else if (selectedDing == 4) player.Stream = Properties.Resources.zap_m15;
+            else if (selectedDing == 5) player.Stream = Properties.Resources.record_m15;
+            else if (selectedDing == 6) player.Stream = Properties.Resources.message_m15;
+            else if (selectedDing == 7) player.Stream = Properties.Resources.error_m20;
+            else if (selectedDing == 8) player.Stream = Properties.Resources.tick_m8;
+            else player.Stream = Properties.Resources.prompt_m24;
+            // Play is asynchronous, so the scan does not wait for the sound to finish.
+            player.Play();
         }
 
         private void Log(string text)
