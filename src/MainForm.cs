@@ -350,27 +350,25 @@ namespace SourceStalker
 
         private void PlaySound()
         {
-            if (s.Ding) PlayDing(s.SelectedDing);
+            // Play is asynchronous, so the scan does not wait for the sound to finish.
+            if (s.Ding) new System.Media.SoundPlayer(DingStream(s.SelectedDing)).Play();
         }
 
         /// <summary>
-        /// Plays alert sound selectedDing; the settings window's preview plays through here too.
+        /// The alert sound for a SelectedDing value; the settings window's preview plays it too.
         /// </summary>
-        internal static void PlayDing(int selectedDing)
+        internal static Stream DingStream(int selectedDing)
         {
             // Values 1 to 8 pick a sound, and any other value, including 0, plays the default.
-            var player = new System.Media.SoundPlayer();
-            if (selectedDing == 1) player.Stream = Properties.Resources.prompt_m12;
-            else if (selectedDing == 2) player.Stream = Properties.Resources.ding_m20;
-            else if (selectedDing == 3) player.Stream = Properties.Resources.buzz_m15;
-            else if (selectedDing == 4) player.Stream = Properties.Resources.zap_m15;
-            else if (selectedDing == 5) player.Stream = Properties.Resources.record_m15;
-            else if (selectedDing == 6) player.Stream = Properties.Resources.message_m15;
-            else if (selectedDing == 7) player.Stream = Properties.Resources.error_m20;
-            else if (selectedDing == 8) player.Stream = Properties.Resources.tick_m8;
-            else player.Stream = Properties.Resources.prompt_m24;
-            // Play is asynchronous, so the scan does not wait for the sound to finish.
-            player.Play();
+            if (selectedDing == 1) return Properties.Resources.prompt_m12;
+            else if (selectedDing == 2) return Properties.Resources.ding_m20;
+            else if (selectedDing == 3) return Properties.Resources.buzz_m15;
+            else if (selectedDing == 4) return Properties.Resources.zap_m15;
+            else if (selectedDing == 5) return Properties.Resources.record_m15;
+            else if (selectedDing == 6) return Properties.Resources.message_m15;
+            else if (selectedDing == 7) return Properties.Resources.error_m20;
+            else if (selectedDing == 8) return Properties.Resources.tick_m8;
+            else return Properties.Resources.prompt_m24;
         }
 
         private void Log(string text)

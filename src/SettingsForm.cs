@@ -103,7 +103,7 @@ namespace SourceStalker
 
         private void buttonPreview_Click(object sender, EventArgs e)
         {
-            MainForm.PlayDing(comboBoxSound.SelectedIndex);
+            new System.Media.SoundPlayer(MainForm.DingStream(comboBoxSound.SelectedIndex)).Play();
         }
 
         private void checkBoxViewMode_CheckedChanged(object sender, EventArgs e)
