@@ -18,11 +18,11 @@ namespace SourceStalker.Tests
 {
     /// <summary>
     /// A folder holding HtmlAgilityPack.dll as the working folder, and profile pages served from
-    /// Pages (keyed by path) on 127.0.0.1.
+    /// SetPage (keyed by path) on 127.0.0.1.
     /// </summary>
     public sealed class Harness : IDisposable
     {
-        public readonly Dictionary<string, string> Pages = new Dictionary<string, string>();
+        private readonly Dictionary<string, string> pages = new Dictionary<string, string>();
         public readonly string BaseUrl = "http://127.0.0.1:" + FreePort() + "/";
         private readonly string dir = Path.Combine(Path.GetTempPath(), "stalker-" + Guid.NewGuid().ToString("N"));
         private readonly HttpListener listener = new HttpListener();
@@ -44,7 +44,7 @@ namespace SourceStalker.Tests
                 HttpListenerContext context;
                 try { context = listener.GetContext(); } catch { return; }
                 string page;
-                lock (Pages) Pages.TryGetValue(context.Request.Url.AbsolutePath.TrimStart('/'), out page);
+                lock (pages) pages.TryGetValue(context.Request.Url.AbsolutePath.TrimStart('/'), out page);
                 byte[] data = Encoding.UTF8.GetBytes("<html><body>" + (page ?? "No such profile") + "</body></html>");
                 context.Response.ContentType = "text/html; charset=utf-8";
                 context.Response.OutputStream.Write(data, 0, data.Length);
@@ -54,7 +54,7 @@ namespace SourceStalker.Tests
 
         public void SetPage(string path, string body)
         {
-            lock (Pages) Pages[path] = body;
+            lock (pages) pages[path] = body;
         }
 
         /// <summary>Saves the settings as the program's file, then opens the main window on it.</summary>

@@ -51,7 +51,8 @@ namespace SourceStalker.Tests
                 Assert.Equal(8, s.SelectedDing);
                 Assert.True(s.ViewMode && s.LogAll);
                 Assert.False(form.TopMost);
-                Assert.Equal(new[] { "Alice", "Dave" }, Get<List<Label>>(form, "names").Select(l => l.Text));
+                // Minimal view: 13 px name rows.
+                Assert.Equal(new[] { "Alice:13", "Dave:13" }, Get<List<Label>>(form, "names").Select(l => l.Text + ":" + l.Height));
                 Assert.False(Get<Label>(form, "labelNoPlayers").Visible);
                 form.Close();
             }
