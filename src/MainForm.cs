@@ -388,8 +388,8 @@ namespace SourceStalker
 
         /// <summary>
         /// Rebuilds every per-player row from s.Players and resizes the form, and must run after
-        /// any change to the player list or ViewMode. The old controls are taken off the form but
-        /// not disposed.
+        /// any change to the player list or ViewMode. The old controls are taken off the form and
+        /// disposed.
         /// </summary>
         private void AdjustControls()
         {
@@ -401,21 +401,25 @@ namespace SourceStalker
             foreach (Label l in names)
             {
                 this.Controls.Remove(l);
+                l.Dispose();
             }
             names = new List<Label>();
             foreach (Label l in statuses)
             {
                 this.Controls.Remove(l);
+                l.Dispose();
             }
             statuses = new List<Label>();
             foreach (Label l in details)
             {
                 this.Controls.Remove(l);
+                l.Dispose();
             }
             details = new List<Label>();
             foreach (CustomLink l in detailLinks)
             {
                 this.Controls.Remove(l);
+                l.Dispose();
             }
             detailLinks = new List<CustomLink>();
 
