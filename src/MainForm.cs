@@ -14,10 +14,9 @@ namespace SourceStalker
     public partial class MainForm : Form
     {
         /// <summary>
-        /// Relative path, so the settings file is read and written in the process's current working
-        /// directory, not necessarily beside the executable.
+        /// The settings file beside the executable, whatever the working directory.
         /// </summary>
-        private const string saveFile = "SourceStalker.dat";
+        private static readonly string saveFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SourceStalker.dat");
 
         private ProgramSettings s = new ProgramSettings();
 
@@ -43,9 +42,8 @@ namespace SourceStalker
 
             BinaryFormatter formatter = new BinaryFormatter();
 
-            // The check uses the working directory, so launching from another folder shows the
-            // missing-file message even when the library exists beside the executable.
-            if (File.Exists("HtmlAgilityPack.dll"))
+            // The library is looked for beside the executable, where it is loaded from.
+            if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HtmlAgilityPack.dll")))
             {
                 if (File.Exists(saveFile))
                 {

@@ -11,27 +11,25 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
-// Every test changes the working folder, which the program reads its files from.
+// Every test uses the save file beside the program.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace SourceStalker.Tests
 {
     /// <summary>
-    /// A folder holding HtmlAgilityPack.dll as the working folder, and profile pages served from
-    /// SetPage (keyed by path) on 127.0.0.1.
+    /// The program's folder as the working folder, with no save file at the start and end, and
+    /// profile pages served from SetPage (keyed by path) on 127.0.0.1.
     /// </summary>
     public sealed class Harness : IDisposable
     {
         private readonly Dictionary<string, string> pages = new Dictionary<string, string>();
         public readonly string BaseUrl = "http://127.0.0.1:" + FreePort() + "/";
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "stalker-" + Guid.NewGuid().ToString("N"));
         private readonly HttpListener listener = new HttpListener();
 
         public Harness()
         {
-            Directory.CreateDirectory(dir);
-            File.Copy(typeof(HtmlAgilityPack.HtmlWeb).Assembly.Location, Path.Combine(dir, "HtmlAgilityPack.dll"));
-            Environment.CurrentDirectory = dir;
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            DeleteSaves();
             listener.Prefixes.Add(BaseUrl);
             listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
@@ -112,8 +110,13 @@ namespace SourceStalker.Tests
         public void Dispose()
         {
             listener.Close();
-            Environment.CurrentDirectory = Path.GetTempPath();
-            Directory.Delete(dir, true);
+            DeleteSaves();
+        }
+
+        private static void DeleteSaves()
+        {
+            File.Delete("SourceStalker.dat");
+            File.Delete("SourceStalker.dat.bak");
         }
     }
 }
