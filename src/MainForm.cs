@@ -49,12 +49,18 @@ namespace SourceStalker
                 {
                     Stream stream = System.IO.File.OpenRead(saveFile);
                     // Any deserialize failure, such as a corrupt or incompatible file, falls back
-                    // to default settings rather than stopping start-up.
+                    // to default settings rather than stopping start-up; the user is told, and the
+                    // file is kept aside, as closing writes the defaults over it.
                     try
                     {
                         s = (ProgramSettings)formatter.Deserialize(stream);
                     }
-                    catch { s = null; }
+                    catch (Exception ex)
+                    {
+                        s = null;
+                        File.Copy(saveFile, saveFile + ".bak", true);
+                        MessageBox.Show("The saved settings could not be loaded, so the defaults are used. The old file is kept as " + saveFile + ".bak\n\n" + ex.Message, "Settings Not Loaded", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
                     stream.Close();
                 }
 

@@ -165,13 +165,17 @@ namespace SourceStalker.Tests
                 Assert.False(reopened.TopMost);
                 reopened.Dispose();
 
-                // A file that can't be read falls back to the defaults.
+                // A file that can't be read falls back to the defaults, says so and is kept aside.
                 File.WriteAllText("SourceStalker.dat", "not settings");
+                string warning = null;
+                InNextDialog<Form>(dialog => warning = dialog.Text);
                 MainForm fresh = new MainForm();
+                Assert.Equal("Settings Not Loaded", warning);
                 fresh.Show();
                 Assert.True(Get<Label>(fresh, "labelNoPlayers").Visible);
                 Assert.True(fresh.TopMost);
-                fresh.Dispose();
+                fresh.Close();
+                Assert.Equal("not settings", File.ReadAllText("SourceStalker.dat.bak"));
             }
         }
 
