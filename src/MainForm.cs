@@ -107,7 +107,7 @@ namespace SourceStalker
         /// Scans every player in order on the UI thread. Each page load blocks, so the window
         /// cannot respond until all downloads finish.
         /// </summary>
-        private void TheEvent()
+        private void ScanPlayers()
         {
 
             bool playSound = false;
@@ -123,7 +123,7 @@ namespace SourceStalker
                 // game, 5 in an unknown game, 6 unrecognised header text, 7 header not found, 8
                 // download failed.
                 int status = 0;
-                string studyServerServer = "";
+                string serverLink = "";
                 string statusText = "-";
                 string statusDetails = "-";
 				// Becomes the log line for this player; every branch that sets a status also sets
@@ -149,7 +149,7 @@ namespace SourceStalker
                 if (dlError)
                 {
                     status = 8;
-                    studyServerServer = "";
+                    serverLink = "";
                     statusText = "Download Error";
                     statusDetails = "Scrape Fail (internet?)";
                     txt = "Status of " + p.Name + " - Error - Scrape Failed";
@@ -172,15 +172,15 @@ namespace SourceStalker
                     else
                     {
                         // Currenty whatever
-                        HtmlNodeCollection online = doc.DocumentNode.SelectNodes("//div[contains(concat(' ',normalize-space(@class),' '),' profile_in_game_header ')]");
+                        HtmlNodeCollection header = doc.DocumentNode.SelectNodes("//div[contains(concat(' ',normalize-space(@class),' '),' profile_in_game_header ')]");
                         // Exactly one header is required; none or several are both treated as a
                         // wrong page.
-                        if (online != null && online.Count == 1)
+                        if (header != null && header.Count == 1)
                         {
-                            string thing = online[0].InnerText;
+                            string headerText = header[0].InnerText;
 
                             // Offline
-                            if (thing == "Currently Offline")
+                            if (headerText == "Currently Offline")
                             {
                                 status = 2;
                                 statusText = "Offline";
@@ -195,7 +195,7 @@ namespace SourceStalker
                             }
 
                             // Online
-                            else if (thing == "Currently Online")
+                            else if (headerText == "Currently Online")
                             {
                                 status = 3;
                                 statusText = "Online";
@@ -204,7 +204,7 @@ namespace SourceStalker
                             }
 
                             // InGame
-                            else if (thing == "Currently In-Game")
+                            else if (headerText == "Currently In-Game")
                             {
                                 // Game Name
                                 HtmlNodeCollection inGame = doc.DocumentNode.SelectNodes("//div[contains(concat(' ',normalize-space(@class),' '),' profile_in_game_name ')]");
@@ -232,7 +232,7 @@ namespace SourceStalker
                                     string joinLink = joinServer[0].Attributes["href"].Value;
                                     if (joinLink.Contains("steam://"))
                                     {
-                                        studyServerServer = joinLink;
+                                        serverLink = joinLink;
                                         bool found = false;
                                         // The first saved server whose IP is a substring of the
                                         // link wins, so a short IP can match a longer one; list
@@ -308,12 +308,12 @@ namespace SourceStalker
                     detailLinks[i].HelpCode = 5;
                     detailLinks[i].ClickFunction = false;
                 }
-                else if (studyServerServer != "")
+                else if (serverLink != "")
                 {
                     details[i].Hide();
                     detailLinks[i].Show();
                     detailLinks[i].ClickFunction = true;
-                    detailLinks[i].JoinLink = studyServerServer;
+                    detailLinks[i].JoinLink = serverLink;
                 }
                 else
                 {
@@ -328,7 +328,7 @@ namespace SourceStalker
                     playSound = true;
                     Log(txt);
                 }
-                else if (status == 4 && studyServerServer != p.LastServer)
+                else if (status == 4 && serverLink != p.LastServer)
                 {
                     playSound = true;
                     Log(txt);
@@ -345,7 +345,7 @@ namespace SourceStalker
                 // Stored only after the comparison above, so the next scan compares against this
                 // one.
                 p.LastStatus = status;
-                p.LastServer = studyServerServer;
+                p.LastServer = serverLink;
             }
 
             // At most one sound per scan, however many players changed.
@@ -499,7 +499,7 @@ namespace SourceStalker
 
                         CustomLink detailLink = new CustomLink();
                         detailLink.Text = "-";
-                        // The link sits exactly on the detail label; TheEvent shows one of the two
+                        // The link sits exactly on the detail label; ScanPlayers shows one of the two
                         // and hides the other.
                         detailLink.Location = new System.Drawing.Point(266, 15 + i * extraPlayerHeight);
                         detailLink.BackColor = Color.FromArgb(37, 37, 37);
@@ -592,7 +592,7 @@ namespace SourceStalker
         {
             CustomLink cL = (CustomLink)sender;
             // ClickFunction picks join mode; otherwise the link opens help for HelpCode, which
-            // TheEvent sets to 4 or 5.
+            // ScanPlayers sets to 4 or 5.
             if (cL.ClickFunction)
             {
                 if (cL.JoinLink != null && cL.JoinLink.StartsWith("steam://", StringComparison.OrdinalIgnoreCase))
@@ -625,7 +625,7 @@ namespace SourceStalker
 
         private void timerScan_Tick(object sender, EventArgs e)
         {
-            TheEvent();
+            ScanPlayers();
         }
 
         private void buttonStartStop_Click(object sender, EventArgs e)
@@ -644,7 +644,7 @@ namespace SourceStalker
                 timerScan.Start();
                 Log("Program Started");
                 // Scans once at once, because the first timer tick only comes after the interval.
-                TheEvent();
+                ScanPlayers();
             }
             else
             {
@@ -710,7 +710,7 @@ namespace SourceStalker
     public class CustomLink : LinkLabel
     {
         /// <summary>
-        /// Defaults to true, so a new link is in join mode until TheEvent marks it as an error.
+        /// Defaults to true, so a new link is in join mode until ScanPlayers marks it as an error.
         /// </summary>
         public bool ClickFunction { get { return clickFunction; } set { clickFunction = value; } }
         public string JoinLink { get { return joinLink; } set { joinLink = value; } }

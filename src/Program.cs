@@ -46,7 +46,7 @@ namespace SourceStalker
             get { return url; }
         }
         /// <summary>
-        /// Holds TheEvent's status codes 0 to 8; 0 means not yet scanned since start or open.
+        /// Holds ScanPlayers' status codes 0 to 8; 0 means not yet scanned since start or open.
         /// </summary>
         public int LastStatus { get{return lastStatus;} set{lastStatus = value;} }
         public string LastServer { get { return lastServer; } set { lastServer = value; } }

@@ -20,7 +20,7 @@ namespace SourceStalker
             s = settings;
 
             checkBoxSound.Checked = s.Ding;
-            // PlaySound treats any value outside 1 to 8 as the default sound, which is item 0.
+            // DingStream treats any value outside 1 to 8 as the default sound, which is item 0.
             comboBoxSound.SelectedIndex = (s.SelectedDing >= 1 && s.SelectedDing <= 8) ? s.SelectedDing : 0;
             checkBoxViewMode.Checked = s.ViewMode;
             checkBoxLogAll.Checked = s.LogAll;
