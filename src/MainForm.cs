@@ -97,10 +97,8 @@ namespace SourceStalker
 
         private HtmlDocument DownloadPage(string url)
         {
-            HtmlDocument doc = new HtmlDocument();
             HtmlWeb docFactory = new HtmlWeb();
-            doc = docFactory.Load(url);
-            return doc;
+            return docFactory.Load(url);
         }
 
         /// <summary>
